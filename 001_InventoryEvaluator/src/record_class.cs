@@ -1,7 +1,7 @@
 using System;
 using System.Text.RegularExpressions;
 using System.Collections;
-using landatia_control;
+using neatopricer_control;
 
 namespace InventoryEvaluator
 {
