@@ -85,6 +85,7 @@ namespace stubs
 				writer.WriteStartElement( "soap", "Fault", soap_ns );
 				writer.WriteElementString( "faultcode", "soap:Server" );
 				writer.WriteElementString( "faultstring", ex.Message );
+				writer.WriteElementString( "detail", "" );
 				writer.WriteEndElement();
 			}
 			writer.WriteEndElement();

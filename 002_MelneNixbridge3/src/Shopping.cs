@@ -34,6 +34,16 @@ namespace MelneNix.bridge3 {
                         new NoteDataTable(),
                         new BillingAmountTblDataTable()});
         }
+        
+        /// <summary>
+        /// The tables are created without columns, so the columns come from the schema that
+        /// arrives with the rows.
+        /// </summary>
+        protected override void ReadXmlSerializable(System.Xml.XmlReader reader) {
+            System.Data.DataSet ds = new System.Data.DataSet();
+            ds.ReadXml(reader);
+            this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
+        }
 
         [System.Serializable()]
         public partial class SaleDataTable : System.Data.DataTable {
