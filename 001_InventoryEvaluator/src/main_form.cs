@@ -28,7 +28,8 @@ namespace InventoryEvaluator
 		{
 			InitializeComponent();
 			clipboard = new clipboardworks( set_input_text_and_update_clipboard_stats );
-			market_combo.DataSource = Enum.GetValues( typeof( market_class.market_enum ) );
+			foreach( market_class.market_enum each in Enum.GetValues( typeof( market_class.market_enum ) ) )
+				market_combo.Items.Add( each );
 			market_combo.SelectedItem = market;
 		}
 
