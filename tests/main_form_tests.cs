@@ -37,6 +37,32 @@ namespace tests
 			ui.find<Button>( form, "evaluate_button" ).PerformClick();
 		}
 
+		/// <summary>
+		/// Asks serverworks on its port, once it listens; null when it closes without an answer.
+		/// </summary>
+		internal static string ask_serverworks( string term )
+		{
+			string answer = null;
+			bool asked = false;
+			ui.wait_until( () =>
+			{
+				try
+				{
+					using( TcpClient client = new TcpClient( "127.0.0.1", 39202 ) )
+					{
+						asked = true;
+						new BinaryWriter( client.GetStream() ).Write( term );
+						answer = new BinaryReader( client.GetStream() ).ReadString();
+					}
+				}
+				catch( SocketException ) { }
+				catch( EndOfStreamException ) { }
+				return asked;
+			} );
+			Assert.True( asked );
+			return answer;
+		}
+
 		[Fact]
 		public void paste_of_an_html_table()
 		{
@@ -162,20 +188,7 @@ namespace tests
 		{
 			with_main_form( form =>
 			{
-				string xml = null;
-				ui.wait_until( () =>
-				{
-					try
-					{
-						using( TcpClient client = new TcpClient( "127.0.0.1", 39202 ) )
-						{
-							new BinaryWriter( client.GetStream() ).Write( "9780131103627" );
-							xml = new BinaryReader( client.GetStream() ).ReadString();
-						}
-					}
-					catch( SocketException ) { }
-					return xml != null;
-				} );
+				string xml = ask_serverworks( "9780131103627" );
 
 				// The answer is written in the platform's default encoding; under Mono a byte order mark comes first.
 				search_result_class result = ( search_result_class )new XmlSerializer( typeof( search_result_class ) ).Deserialize( new StringReader( xml.Substring( xml.IndexOf( '<' ) ) ) );
