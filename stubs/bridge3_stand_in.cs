@@ -102,7 +102,7 @@ namespace stubs
 				case "Select_Invoices":
 					return invoices.Values.Where( each => each.user_name == ( string )values["username"] ).Select( each => new Invoice { invoiceID = each.invoiceID, user_name = each.user_name, status = each.status } ).ToArray();
 				case "Select_Invoice_Items":
-					return find_invoice( values ) == null ? new InvoiceItem[0] : find_invoice( values ).invoiceItems;
+					return ( find_invoice( values ) ?? new DetailedInvoice { invoiceItems = new InvoiceItem[0] } ).invoiceItems;
 				case "Select_Detailed_Invoice":
 					return find_invoice( values );
 				case "Update_Invoice_Status":
