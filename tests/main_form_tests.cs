@@ -190,8 +190,7 @@ namespace tests
 			{
 				string xml = ask_serverworks( "9780131103627" );
 
-				// The answer is written in the platform's default encoding; under Mono a byte order mark comes first.
-				search_result_class result = ( search_result_class )new XmlSerializer( typeof( search_result_class ) ).Deserialize( new StringReader( xml.Substring( xml.IndexOf( '<' ) ) ) );
+				search_result_class result = ( search_result_class )new XmlSerializer( typeof( search_result_class ) ).Deserialize( new StringReader( xml ) );
 				Assert.Equal( "9780131103627", result.term );
 				Assert.Equal( "0131103628", result.asin.static_object.asin );
 			} );

@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using InventoryEvaluator;
 using InventoryEvaluator.desktopbridge;
 using neatopricer_control;
@@ -125,6 +128,13 @@ namespace tests
 			both.SetData( DataFormats.Html, string.Format( header, start, start + html.Length, selection, start + html.IndexOf( "<!--EndFragment" ) ) + html );
 			Assert.Equal( "keep\t1\t\r\n", paste( DataFormats.Html, both ) );
 
+			// The header's offsets count the UTF-8 bytes; entities arrive as their characters.
+			string accented = "<table><tr><td>M\u00fcller</td></tr><!--StartFragment--><tr><td>Caf\u00e9 &amp; Bar</td><td>&lt;1&nbsp;kg</td></tr><!--EndFragment--></table>";
+			Func<string, int> offset_of = mark => start + Encoding.UTF8.GetByteCount( accented.Substring( 0, accented.IndexOf( mark ) ) );
+			DataObject encoded = new DataObject();
+			encoded.SetData( DataFormats.Html, string.Format( header, start, start + Encoding.UTF8.GetByteCount( accented ), offset_of( "<tr><td>Caf" ), offset_of( "<!--EndFragment" ) ) + accented );
+			Assert.Equal( "Caf\u00e9 & Bar\t<1\u00a0kg\t\r\n", paste( DataFormats.Html, encoded ) );
+
 			DataObject unmarked = new DataObject();
 			unmarked.SetData( DataFormats.Html, "<table><tr><td>x</td></tr></table>" );
 			unmarked.SetData( DataFormats.Text, "plain\t2" );
@@ -133,14 +143,16 @@ namespace tests
 		}
 
 		[Fact]
-		public void serverworks_cuts_the_term_to_13_characters_and_is_silent_on_no_result()
+		public void serverworks_cuts_the_term_to_13_characters_is_silent_on_no_result_and_answers_in_utf8()
 		{
 			string searched = null;
-			serverworks server = new serverworks( message => { }, term => { searched = term; return null; } );
+			serverworks server = new serverworks( message => { }, term => { searched = term; return term == "Caf\u00e9" ? new search_result_class { term = term } : null; } );
 			try
 			{
 				Assert.Null( main_form_tests.ask_serverworks( "97801311036279999" ) );
 				Assert.Equal( "9780131103627", searched );
+				string xml = main_form_tests.ask_serverworks( "Caf\u00e9" );
+				Assert.Equal( "Caf\u00e9", ( ( search_result_class )new XmlSerializer( typeof( search_result_class ) ).Deserialize( new StringReader( xml ) ) ).term );
 			}
 			finally
 			{

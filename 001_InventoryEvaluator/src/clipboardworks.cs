@@ -51,7 +51,7 @@ namespace InventoryEvaluator
 						int start = int.Parse( m.Groups[ "start" ].Value );
 						int end = int.Parse( m.Groups[ "end" ].Value );
 
-						value = value.Substring( start, end - start );
+						value = System.Text.Encoding.UTF8.GetString( System.Text.Encoding.UTF8.GetBytes( value ), start, end - start );
 
 						// Source line breaks are removed first so that only the table's closing
 						// tags create rows and cells.
@@ -69,12 +69,16 @@ namespace InventoryEvaluator
 						// Strips every remaining tag once the cell and row ends have become tabs
 						// and line breaks.
 						value = Regex.Replace( value, "<(.|\\n)*?>", "" );
+						// Entities such as &amp; and &nbsp; become their characters once no tag is left.
+						value = System.Net.WebUtility.HtmlDecode( value );
 
 						set_text_event( value );
 					}
 					else
 					{
-
+						set_text_event( 
+							( string )Clipboard.GetData( DataFormats.Text )
+						);
 					}
 				}
 				else

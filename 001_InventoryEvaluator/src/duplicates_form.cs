@@ -160,7 +160,7 @@ namespace InventoryEvaluator
 				return;
 			else
             {   
-				DataGridViewCell cell = dupliates_grid[e.ColumnIndex, e.RowIndex];
+				DataGridViewCell cell = dupliates_grid["asin", e.RowIndex];
 				duplicates_browser.Navigate("http://www.amazon.com/dp/" + (string)cell.Value + "?tag=AFFILIATE_TAG");
 				duplicates_tab.SelectTab("browser_tab");   // select browser tab
 			}

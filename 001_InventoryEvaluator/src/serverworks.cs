@@ -109,10 +109,10 @@ namespace InventoryEvaluator {
 
 								MemoryStream ms = new MemoryStream();
 								XmlSerializer x = new XmlSerializer(typeof(neatopricer_control.asin_multiple_search_result_class));
-								XmlTextWriter xmlTextWriter = new XmlTextWriter(ms, System.Text.Encoding.Default);
+								XmlTextWriter xmlTextWriter = new XmlTextWriter(ms, new UTF8Encoding(false));
 								x.Serialize(xmlTextWriter, search_result);
 								ms = (MemoryStream)xmlTextWriter.BaseStream;
-								ASCIIEncoding uTF8 = new ASCIIEncoding();
+								UTF8Encoding uTF8 = new UTF8Encoding();
 								writer.Write(uTF8.GetString(ms.ToArray()));
 								writer.Flush();
 							} else 
@@ -121,10 +121,10 @@ namespace InventoryEvaluator {
 								
 								MemoryStream ms = new MemoryStream();
 								XmlSerializer x = new XmlSerializer(typeof(neatopricer_control.search_result_class));
-								XmlTextWriter xmlTextWriter = new XmlTextWriter(ms, System.Text.Encoding.Default);
+								XmlTextWriter xmlTextWriter = new XmlTextWriter(ms, new UTF8Encoding(false));
 								x.Serialize(xmlTextWriter, search_result);
 								ms = (MemoryStream)xmlTextWriter.BaseStream;
-								ASCIIEncoding uTF8 = new ASCIIEncoding();
+								UTF8Encoding uTF8 = new UTF8Encoding();
 								writer.Write(uTF8.GetString(ms.ToArray()));
 								writer.Flush();
 							}
