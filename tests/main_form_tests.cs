@@ -135,7 +135,7 @@ namespace tests
 					opened++;
 					if( opened == 1 )
 					{
-						DataGridView grid = ui.find<DataGridView>( dialog, "dupliates_grid" );
+						DataGridView grid = ui.find<DataGridView>( dialog, "duplicates_grid" );
 						Assert.Equal( 2, grid.Rows.Cast<DataGridViewRow>().Count( row => !row.IsNewRow ) );
 						typeof( DataGridView ).GetMethod( "OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( grid, new object[] { new DataGridViewCellEventArgs( 0, 1 ) } );
 						ui.find<Button>( dialog, "accept_button" ).PerformClick();

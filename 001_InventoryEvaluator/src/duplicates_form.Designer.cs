@@ -5,7 +5,7 @@ namespace InventoryEvaluator
 {
     partial class duplicates_form
     {
-        private System.Windows.Forms.DataGridView dupliates_grid;
+        private System.Windows.Forms.DataGridView duplicates_grid;
         private System.Windows.Forms.Button accept_button;
         private System.Windows.Forms.Label message_label;
         private System.Windows.Forms.TabControl duplicates_tab;
@@ -37,7 +37,7 @@ namespace InventoryEvaluator
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(duplicates_form));
-            this.dupliates_grid = new System.Windows.Forms.DataGridView();
+            this.duplicates_grid = new System.Windows.Forms.DataGridView();
             this.accept_button = new System.Windows.Forms.Button();
             this.message_label = new System.Windows.Forms.Label();
             this.duplicates_tab = new System.Windows.Forms.TabControl();
@@ -46,24 +46,24 @@ namespace InventoryEvaluator
             this.duplicates_browser = new System.Windows.Forms.WebBrowser();
             this.reject_button = new System.Windows.Forms.Button();
             this.stop_all_button = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.dupliates_grid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.duplicates_grid)).BeginInit();
             this.duplicates_tab.SuspendLayout();
             this.duplicates_tab_page.SuspendLayout();
             this.browser_tab.SuspendLayout();
             this.SuspendLayout();
             // 
-            // dupliates_grid
+            // duplicates_grid
             // 
-            this.dupliates_grid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+            this.duplicates_grid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-            this.dupliates_grid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dupliates_grid.Location = new System.Drawing.Point(0, 0);
-            this.dupliates_grid.Name = "dupliates_grid";
-            this.dupliates_grid.Size = new System.Drawing.Size(831, 407);
-            this.dupliates_grid.TabIndex = 0;
-            this.dupliates_grid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dupliates_grid_CellDoubleClick);
-            this.dupliates_grid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dupliates_grid_CellClick);
+            this.duplicates_grid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.duplicates_grid.Location = new System.Drawing.Point(0, 0);
+            this.duplicates_grid.Name = "duplicates_grid";
+            this.duplicates_grid.Size = new System.Drawing.Size(831, 407);
+            this.duplicates_grid.TabIndex = 0;
+            this.duplicates_grid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.duplicates_grid_CellDoubleClick);
+            this.duplicates_grid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.duplicates_grid_CellClick);
             // 
             // accept_button
             // 
@@ -101,7 +101,7 @@ namespace InventoryEvaluator
             // 
             // duplicates_tab_page
             // 
-            this.duplicates_tab_page.Controls.Add(this.dupliates_grid);
+            this.duplicates_tab_page.Controls.Add(this.duplicates_grid);
             this.duplicates_tab_page.Location = new System.Drawing.Point(4, 22);
             this.duplicates_tab_page.Name = "duplicates_tab_page";
             this.duplicates_tab_page.Padding = new System.Windows.Forms.Padding(3);
@@ -173,7 +173,7 @@ namespace InventoryEvaluator
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Select Appropriate Record";
             this.Load += new System.EventHandler(this.duplicates_form_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.dupliates_grid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.duplicates_grid)).EndInit();
             this.duplicates_tab.ResumeLayout(false);
             this.duplicates_tab_page.ResumeLayout(false);
             this.browser_tab.ResumeLayout(false);

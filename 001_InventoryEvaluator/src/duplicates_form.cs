@@ -39,10 +39,10 @@ namespace InventoryEvaluator
 			{
                 message_label.Text = "Search for \"" + search_term.ToUpper() + "\" yielded multiple results. Click on appropriate ASIN cell to select the correct record.";  // set label
 
-                setup_duplicates_grig();  // setup grid
+                setup_duplicates_grid();  // setup grid
 
 				// One array is refilled for each row, so every slot must be written on each pass.
-				// Slot order follows the columns added in setup_duplicates_grig.
+				// Slot order follows the columns added in setup_duplicates_grid.
 				string[] temp = new string[7];
 				for (int i = 0; i < list.Count; i++)
 				{
@@ -75,19 +75,19 @@ namespace InventoryEvaluator
 		#endregion
 		#region grid events
 
-		public void setup_duplicates_grig()
+		public void setup_duplicates_grid()
 		{
-			dupliates_grid.ClearSelection();
-			dupliates_grid.Rows.Clear();
-			dupliates_grid.Columns.Clear();			
+			duplicates_grid.ClearSelection();
+			duplicates_grid.Rows.Clear();
+			duplicates_grid.Columns.Clear();			
 
-			dupliates_grid.Columns.Add("asin", "asin");
-			dupliates_grid.Columns.Add("barcode", "barcode");
-			dupliates_grid.Columns.Add("title", "title");
-			dupliates_grid.Columns.Add("catalog", "catalog");
-			dupliates_grid.Columns.Add("lowest_price", "lowest_price");
-			dupliates_grid.Columns.Add("sales_rank", "sales_rank");
-			dupliates_grid.Columns.Add("total_offers", "total_offers");
+			duplicates_grid.Columns.Add("asin", "asin");
+			duplicates_grid.Columns.Add("barcode", "barcode");
+			duplicates_grid.Columns.Add("title", "title");
+			duplicates_grid.Columns.Add("catalog", "catalog");
+			duplicates_grid.Columns.Add("lowest_price", "lowest_price");
+			duplicates_grid.Columns.Add("sales_rank", "sales_rank");
+			duplicates_grid.Columns.Add("total_offers", "total_offers");
 		}
 		public void insert_row_in_grid(string[] row)
 		{
@@ -95,11 +95,11 @@ namespace InventoryEvaluator
 			if (this.InvokeRequired)
 				this.Invoke(new insert_row_in_grid_delegate(insert_row_in_grid), new object[] { row });
 			else
-				dupliates_grid.Rows.Add(row);
+				duplicates_grid.Rows.Add(row);
 		}
 
 		#endregion
-		private void dupliates_grid_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+		private void duplicates_grid_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
 			try
 			{
@@ -108,7 +108,7 @@ namespace InventoryEvaluator
 					return;
 				else
 				{
-					DataGridViewCell cell = dupliates_grid[e.ColumnIndex, e.RowIndex];
+					DataGridViewCell cell = duplicates_grid[e.ColumnIndex, e.RowIndex];
 					if (cell.Value == null)
 						return;
 					else
@@ -117,7 +117,7 @@ namespace InventoryEvaluator
 						// selected_bsr as it was.
 						if(cell.OwningColumn.Name == "asin")
 						{
-							dupliates_grid.Rows[e.RowIndex].Selected = true;
+							duplicates_grid.Rows[e.RowIndex].Selected = true;
 
 							for(int i = 0; i < list.Count; i++)
 							{
@@ -154,13 +154,13 @@ namespace InventoryEvaluator
             Close();
 		}
 
-		private void dupliates_grid_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+		private void duplicates_grid_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
 			if (e.ColumnIndex == -1 || e.RowIndex == -1)
 				return;
 			else
             {   
-				DataGridViewCell cell = dupliates_grid["asin", e.RowIndex];
+				DataGridViewCell cell = duplicates_grid["asin", e.RowIndex];
 				duplicates_browser.Navigate("http://www.amazon.com/dp/" + (string)cell.Value + "?tag=AFFILIATE_TAG");
 				duplicates_tab.SelectTab("browser_tab");   // select browser tab
 			}
