@@ -76,9 +76,9 @@ namespace InventoryEvaluator {
 					try {
 						client = listener.AcceptTcpClient();
 						ThreadPool.QueueUserWorkItem(handle_request,client);
-					} catch (System.Net.Sockets.SocketException e) {
+					} catch (System.Net.Sockets.SocketException) {
 						System.Threading.Thread.Sleep(1000);
-					} catch (HttpListenerException e) {
+					} catch (HttpListenerException) {
 						System.Threading.Thread.Sleep(1000);
 					} catch (ThreadAbortException) {
 						break;
@@ -105,27 +105,19 @@ namespace InventoryEvaluator {
 							neatopricer_control.search_result_class search_result = search_call_event(receivedString);
 							BinaryWriter writer = new BinaryWriter(ns);
 							if (search_result is neatopricer_control.asin_multiple_search_result_class) {
-								neatopricer_control.asin_list_class list = ((neatopricer_control.asin_multiple_search_result_class)search_result).list;
-
 								MemoryStream ms = new MemoryStream();
-								XmlSerializer x = new XmlSerializer(typeof(neatopricer_control.asin_multiple_search_result_class));
+								XmlSerializer serializer = new XmlSerializer(typeof(neatopricer_control.asin_multiple_search_result_class));
 								XmlTextWriter xmlTextWriter = new XmlTextWriter(ms, new UTF8Encoding(false));
-								x.Serialize(xmlTextWriter, search_result);
-								ms = (MemoryStream)xmlTextWriter.BaseStream;
-								UTF8Encoding uTF8 = new UTF8Encoding();
-								writer.Write(uTF8.GetString(ms.ToArray()));
+								serializer.Serialize(xmlTextWriter, search_result);
+								writer.Write(new UTF8Encoding().GetString(ms.ToArray()));
 								writer.Flush();
 							} else 
 							if (search_result != null) {
-								neatopricer_control.search_result_class sr = (neatopricer_control.search_result_class)search_result;
-								
 								MemoryStream ms = new MemoryStream();
-								XmlSerializer x = new XmlSerializer(typeof(neatopricer_control.search_result_class));
+								XmlSerializer serializer = new XmlSerializer(typeof(neatopricer_control.search_result_class));
 								XmlTextWriter xmlTextWriter = new XmlTextWriter(ms, new UTF8Encoding(false));
-								x.Serialize(xmlTextWriter, search_result);
-								ms = (MemoryStream)xmlTextWriter.BaseStream;
-								UTF8Encoding uTF8 = new UTF8Encoding();
-								writer.Write(uTF8.GetString(ms.ToArray()));
+								serializer.Serialize(xmlTextWriter, search_result);
+								writer.Write(new UTF8Encoding().GetString(ms.ToArray()));
 								writer.Flush();
 							}
 						}
