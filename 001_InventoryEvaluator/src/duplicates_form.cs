@@ -50,7 +50,7 @@ namespace InventoryEvaluator
 					// The barcode column is filled with the asin as well.
 					temp[1] = list[i].static_object.asin;
 					temp[2] = list[i].static_object.title.Trim();
-					temp[3] = list[i].static_object.catalog.catalog_id.ToString();
+					temp[3] = list[i].static_object.catalog.catalog_id;
                     if (list[i].dynamic_object.all_offers.Count > 0)
                     {
                         temp[4] = ui_helper_class.convert_price_as_string(list[i].dynamic_object.all_offers[0].price, true, current_selected_market);

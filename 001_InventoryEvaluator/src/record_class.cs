@@ -156,8 +156,7 @@ namespace InventoryEvaluator
 			}
 			else
 			{
-				long _sales_rank = sales_rank;
-				result.Add( _sales_rank );
+				result.Add( sales_rank );
 			}
 
 			if( total_offers == 16383 )

@@ -11,10 +11,7 @@ namespace InventoryEvaluator
         /// </summary>
         public results_status_class()
         {
-            DateTime dt;
-            dt = DateTime.Now;
-            dt = dt.ToLocalTime();
-            time_stamp = dt.ToString();
+            time_stamp = DateTime.Now.ToLocalTime().ToString();
         }
 
         public string time_stamp;

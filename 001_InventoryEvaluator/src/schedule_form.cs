@@ -88,13 +88,13 @@ namespace InventoryEvaluator
                 time = time.AddHours(0.5);
 
                 TreeNode node = new TreeNode(time_text);
-                int node_index = schedule_tree.Nodes.Add(node);
+                schedule_tree.Nodes.Add(node);
 
-                if (schedule_tree.Nodes[node_index].Text == timestamp1 ||
-                    schedule_tree.Nodes[node_index].Text == timestamp2 ||
-                    schedule_tree.Nodes[node_index].Text == timestamp3)
+                if (node.Text == timestamp1 ||
+                    node.Text == timestamp2 ||
+                    node.Text == timestamp3)
                 {
-                    schedule_tree.Nodes[node_index].Checked = true;
+                    node.Checked = true;
                 }
             }
         }
