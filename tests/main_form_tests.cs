@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using InventoryEvaluator;
@@ -74,6 +76,9 @@ namespace tests
 				Clipboard.SetData( DataFormats.Html, string.Format( header, start, start + html.Length ) + html );
 
 				ui.find<Button>( form, "paste_button" ).PerformClick();
+				// Mono's X11 clipboard can lose a reply while two threads read X events, so the UI
+				// thread sleeps until the clipboard's thread is done, then takes its text.
+				Thread.Sleep( 1000 );
 				ui.wait_until( () => ui.find<TextBox>( form, "input_text" ).Text != "" );
 
 				Assert.Equal( "9780131103627\t2\t\r\n077774644624\t1\t\r\n", ui.find<TextBox>( form, "input_text" ).Text );
@@ -127,29 +132,31 @@ namespace tests
 			with_main_form( form =>
 			{
 				string input = "design patterns\t1\r\ndesign patterns\t1\r\ndesign patterns\t1\r\n9780131103627\t1\r\n";
-				int opened = 0;
+				// Mono drops every WebBrowser's engine when any one is finalized, so each dialog shown
+				// is held until the test ends.
+				List<Form> opened = new List<Form>();
 				ui.on_dialog( dialog =>
 				{
 					if( !( dialog is duplicates_form ) || !dialog.Visible )
 						return false;
-					opened++;
-					if( opened == 1 )
+					opened.Add( dialog );
+					if( opened.Count == 1 )
 					{
 						DataGridView grid = ui.find<DataGridView>( dialog, "duplicates_grid" );
 						Assert.Equal( 2, grid.Rows.Cast<DataGridViewRow>().Count( row => !row.IsNewRow ) );
 						typeof( DataGridView ).GetMethod( "OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( grid, new object[] { new DataGridViewCellEventArgs( 0, 1 ) } );
 						ui.find<Button>( dialog, "accept_button" ).PerformClick();
 					}
-					else if( opened == 2 )
+					else if( opened.Count == 2 )
 						ui.find<Button>( dialog, "reject_button" ).PerformClick();
 					else
 						ui.find<Button>( dialog, "stop_all_button" ).PerformClick();
-					return opened == 3;
+					return opened.Count == 3;
 				} );
 
 				evaluate( form, input, 0 );
 
-				Assert.Equal( 3, opened );
+				Assert.Equal( 3, opened.Count );
 				Assert.Equal( 2, form.records.Count );
 				Assert.True( form.records[0].matched_flag );
 				Assert.Equal( "0596007124", form.records[0].asin );
