@@ -77,7 +77,7 @@ namespace tests
 
 				ui.find<Button>( form, "paste_button" ).PerformClick();
 				// Mono's X11 clipboard can lose a reply while two threads read X events, so the UI
-				// thread sleeps until the clipboard's thread is done, then takes its text.
+				// thread waits a second, time for the clipboard's thread to finish, before it pumps.
 				Thread.Sleep( 1000 );
 				ui.wait_until( () => ui.find<TextBox>( form, "input_text" ).Text != "" );
 
